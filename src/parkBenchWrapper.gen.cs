@@ -8,6 +8,9 @@ namespace Varwin.Types.ParkBench_555c7bb82aea48a8a28853510dcf8c18
 {
     public class ParkBenchWrapper : Varwin.Wrapper
     {
+        public VarwinObjectDescriptor VarwinObjectDescriptor;
+        public VarwinObject VarwinObject_0;
+
         public ParkBenchWrapper(UnityEngine.GameObject gameObject)
         : base(gameObject)
         {
