@@ -7,14 +7,12 @@ namespace UnityEngine
     public class GameObject
     {
         public Component[] components;
-
         public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
     }
 
     public class Component
     {
         public GameObject gameObject;
-
         public T GetComponentInChildren<T>(bool includeInactive) => gameObject.GetComponent<T>();
     }
 }
